@@ -23,16 +23,8 @@ namespace ctlMICRIntelliPIN.Tests
                 control.FindConnectionPoint(ref iid, out connectionPoint);
                 int cookie;
                 connectionPoint.Advise(new AxMICRIntelliPINEventMulticaster(host), out cookie);
-                Action raiseAll = () =>
-                {
-                    control.ReadPinPadCard();
-                    control.ReportCardReadError("E05");
-                    control.ReadCheck();
-                    control.ReadCheckReaderCard();
-                    control.PressClear();
-                };
                 // With no handlers yet, each event is dropped.
-                raiseAll();
+                EventProviderTests.RaiseAll(control);
 
                 List<string> log = new List<string>();
                 host.IntelliPINCardDataChanged += (sender, e) => log.Add("pin pad card " + (sender == host));
@@ -40,7 +32,7 @@ namespace ctlMICRIntelliPIN.Tests
                 host.MICRDataChanged += (sender, e) => log.Add("check " + (sender == host));
                 host.MICRCardDataChanged += (sender, e) => log.Add("check reader card " + (sender == host));
                 host.ClearPressed += (sender, e) => log.Add("clear " + (sender == host));
-                raiseAll();
+                EventProviderTests.RaiseAll(control);
 
                 // Released, as a connection left open hangs Mono when it unloads the test domain.
                 Marshal.ReleaseComObject(connectionPoint);

@@ -27,7 +27,7 @@ namespace ctlMICRIntelliPIN.Tests
             ((IDisposable)events).Dispose();
         }
 
-        void RaiseAll()
+        internal static void RaiseAll(MICRIntelliPINControl control)
         {
             control.ReadPinPadCard();
             control.ReportCardReadError("E05");
@@ -45,7 +45,7 @@ namespace ctlMICRIntelliPIN.Tests
             events.MICRCardDataChanged += () => log.Add("check reader card");
             events.ClearPressed += () => log.Add("clear");
 
-            RaiseAll();
+            RaiseAll(control);
 
             Assert.Equal(new[] { "pin pad card", "card error E05", "check", "check reader card", "clear" }, log);
         }
@@ -82,7 +82,7 @@ namespace ctlMICRIntelliPIN.Tests
             events.MICRDataChanged -= check;
             events.MICRCardDataChanged -= checkReaderCard;
             events.ClearPressed -= clear;
-            RaiseAll();
+            RaiseAll(control);
             Assert.Empty(log);
 
             events.ClearPressed += clear;
@@ -97,7 +97,7 @@ namespace ctlMICRIntelliPIN.Tests
             events.ClearPressed += () => log.Add("clear");
 
             ((IDisposable)events).Dispose();
-            RaiseAll();
+            RaiseAll(control);
 
             Assert.Empty(log);
         }
@@ -110,7 +110,7 @@ namespace ctlMICRIntelliPIN.Tests
             events.ClearPressed -= neverAdded;
             events.MICRDataChanged += () => log.Add("check");
             events.ClearPressed -= neverAdded;
-            RaiseAll();
+            RaiseAll(control);
 
             Assert.Equal(new[] { "check" }, log);
         }
