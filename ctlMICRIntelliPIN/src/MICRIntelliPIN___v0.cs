@@ -8,7 +8,7 @@ namespace ctlMICRIntelliPIN
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("FF41D8A2-5B21-4523-8CBF-4CE56F7EF17A")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public interface MICRIntelliPIN___v0
     {
         /// <summary>
@@ -219,11 +219,11 @@ namespace ctlMICRIntelliPIN
         [global::System.Runtime.InteropServices.DispIdAttribute(1610809390)]
         bool ActivateIntellipin([global::System.Runtime.InteropServices.InAttribute()] bool bTrueFalse);
         /// <summary>
-        /// TypeLibFunc 1024 marks both accessors non-browsable. They stay callable and keep their
-        /// DispId; they are only hidden from property browsers.
+        /// TypeLibFunc FNonBrowsable marks both accessors non-browsable. They stay callable and
+        /// keep their DispId; they are only hidden from property browsers.
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(1745027084)]
-        string KSNE { [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] [global::System.Runtime.InteropServices.DispIdAttribute(1745027084)] [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [global::System.Runtime.InteropServices.TypeLibFuncAttribute((short)1024)] get; [global::System.Runtime.InteropServices.DispIdAttribute(1745027084)] [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [global::System.Runtime.InteropServices.TypeLibFuncAttribute((short)1024)] [param: global::System.Runtime.InteropServices.InAttribute()] [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        string KSNE { [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] [global::System.Runtime.InteropServices.DispIdAttribute(1745027084)] [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)] get; [global::System.Runtime.InteropServices.DispIdAttribute(1745027084)] [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)] [param: global::System.Runtime.InteropServices.InAttribute()] [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
         /// <summary>
         /// SwitchNum is a string rather than a number, so callers format the switch number
         /// themselves.

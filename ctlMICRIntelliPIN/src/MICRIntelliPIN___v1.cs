@@ -5,12 +5,12 @@ namespace ctlMICRIntelliPIN
     
     
     /// <summary>
-    /// Interface generated from the component's type library; the TypeLibType flag of 16 marks it
+    /// Interface generated from the component's type library; the TypeLibType flag FHidden marks it
     /// hidden in type browsers. Members must stay in this exact order, because callers that bind
     /// through the vtable rely on slot positions, not names. The GUID must match the registered
     /// interface, or casting a COM object to this type fails.
     /// </summary>
-    [TypeLibType(((short)(16)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [Guid("C9E5E95B-F833-458C-824C-31F2A08F7006")]
     [ComImport()]
     public interface MICRIntelliPIN___v1
@@ -320,20 +320,20 @@ namespace ctlMICRIntelliPIN
             [In()] bool bTrueFalse);
         
         /// <summary>
-        /// The TypeLibFunc flag of 1024 marks both accessors non-browsable. They stay callable, but
-        /// tools that honour the flag hide them.
+        /// The TypeLibFunc flag FNonBrowsable marks both accessors non-browsable. They stay
+        /// callable, but tools that honour the flag hide them.
         /// </summary>
         [DispId(1745027084)]
         string KSNE
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [DispId(1745027084)]
-            [TypeLibFunc(((short)(1024)))]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [DispId(1745027084)]
-            [TypeLibFunc(((short)(1024)))]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [param: MarshalAs(UnmanagedType.BStr)]
             [param: In()]
             set;
