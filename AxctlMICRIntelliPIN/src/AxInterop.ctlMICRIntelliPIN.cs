@@ -45,7 +45,7 @@ namespace AxctlMICRIntelliPIN
         
         protected override void DetachSink()
         {
-            if ((this.cookie != null))
+            if (this.cookie != null)
             {
                 this.cookie.Disconnect();
                 this.cookie = null;
@@ -54,7 +54,7 @@ namespace AxctlMICRIntelliPIN
         
         internal void RaiseOnIntelliPINCardDataChanged(object sender, System.EventArgs e)
         {
-            if ((this.IntelliPINCardDataChanged != null))
+            if (this.IntelliPINCardDataChanged != null)
             {
                 this.IntelliPINCardDataChanged(sender, e);
             }
@@ -62,7 +62,7 @@ namespace AxctlMICRIntelliPIN
         
         internal void RaiseOnIntelliPINCardDataError(object sender, __MICRIntelliPIN_IntelliPINCardDataErrorEvent e)
         {
-            if ((this.IntelliPINCardDataError != null))
+            if (this.IntelliPINCardDataError != null)
             {
                 this.IntelliPINCardDataError(sender, e);
             }
@@ -70,7 +70,7 @@ namespace AxctlMICRIntelliPIN
         
         internal void RaiseOnMICRDataChanged(object sender, System.EventArgs e)
         {
-            if ((this.MICRDataChanged != null))
+            if (this.MICRDataChanged != null)
             {
                 this.MICRDataChanged(sender, e);
             }
@@ -78,7 +78,7 @@ namespace AxctlMICRIntelliPIN
         
         internal void RaiseOnMICRCardDataChanged(object sender, System.EventArgs e)
         {
-            if ((this.MICRCardDataChanged != null))
+            if (this.MICRCardDataChanged != null)
             {
                 this.MICRCardDataChanged(sender, e);
             }
@@ -86,7 +86,7 @@ namespace AxctlMICRIntelliPIN
         
         internal void RaiseOnClearPressed(object sender, System.EventArgs e)
         {
-            if ((this.ClearPressed != null))
+            if (this.ClearPressed != null)
             {
                 this.ClearPressed(sender, e);
             }
@@ -128,32 +128,27 @@ namespace AxctlMICRIntelliPIN
         
         public virtual void IntelliPINCardDataChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIntelliPINCardDataChanged(this.parent, e);
+            parent.RaiseOnIntelliPINCardDataChanged(this.parent, new System.EventArgs());
         }
         
         public virtual void IntelliPINCardDataError(string statusCode)
         {
-            AxctlMICRIntelliPIN.__MICRIntelliPIN_IntelliPINCardDataErrorEvent e = new AxctlMICRIntelliPIN.__MICRIntelliPIN_IntelliPINCardDataErrorEvent(statusCode);
-            parent.RaiseOnIntelliPINCardDataError(this.parent, e);
+            parent.RaiseOnIntelliPINCardDataError(this.parent, new __MICRIntelliPIN_IntelliPINCardDataErrorEvent(statusCode));
         }
         
         public virtual void MICRDataChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnMICRDataChanged(parent, e);
+            parent.RaiseOnMICRDataChanged(parent, new System.EventArgs());
         }
         
         public virtual void MICRCardDataChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnMICRCardDataChanged(parent, e);
+            parent.RaiseOnMICRCardDataChanged(parent, new System.EventArgs());
         }
         
         public virtual void ClearPressed()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnClearPressed(parent, e);
+            parent.RaiseOnClearPressed(parent, new System.EventArgs());
         }
     }
     

@@ -35,7 +35,7 @@ namespace ctlMICRIntelliPIN
             // A failing HRESULT surfaces here as an exception and leaves m_ConnectionPoint null,
             // so the next add runs Init again.
             m_ConnectionPointContainer.FindConnectionPoint(ref iid, out pIConnectionPoint);
-            m_ConnectionPoint = (IConnectionPoint)pIConnectionPoint;
+            m_ConnectionPoint = pIConnectionPoint;
 
             // Create ArrayList
             m_aEventSinkHelpers = new ArrayList();
