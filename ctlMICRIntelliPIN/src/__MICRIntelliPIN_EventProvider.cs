@@ -30,7 +30,7 @@ namespace ctlMICRIntelliPIN
         {
             IConnectionPoint pIConnectionPoint = null;
 
-            // Get IConnetionPoint
+            // Get IConnectionPoint
             Guid iid = new Guid(new byte[] { 0x7b, 0x0a, 0x3e, 0xc4, 0xc2, 0x4b, 0x1d, 0x42, 0x93, 0xac, 0x24, 0x11, 0xbd, 0xa8, 0x4d, 0x4d });
             // A failing HRESULT surfaces here as an exception and leaves m_ConnectionPoint null,
             // so the next add runs Init again.
@@ -42,7 +42,7 @@ namespace ctlMICRIntelliPIN
         }
 
 
-        // Implementation of methods defined in _MICRIntelliPIN_Event
+        // Implementation of methods defined in __MICRIntelliPIN_Event
 
         // IntelliPINCardDataChanged
         public void add_IntelliPINCardDataChanged(__MICRIntelliPIN_IntelliPINCardDataChangedEventHandler Handler)
